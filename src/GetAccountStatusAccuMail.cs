@@ -43,3 +43,41 @@ public class GetAccountStatusAccuMailRequestBody
         this.username = username;
     }
 }
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetAccountStatusAccuMailResponse
+{
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccountStatusAccuMailResponse", Namespace="http://www.jalteria.com/webservices/MuvUpdate", Order=0)]
+    public GetAccountStatusAccuMailResponseBody Body;
+
+    public GetAccountStatusAccuMailResponse()
+    {
+    }
+
+    public GetAccountStatusAccuMailResponse(GetAccountStatusAccuMailResponseBody Body)
+    {
+        this.Body = Body;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalteria.com/webservices/MuvUpdate")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+public class GetAccountStatusAccuMailResponseBody
+{
+    [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+    public www.jalteria.com.webservices.MuvUpdate.AccountStatus GetAccountStatusAccuMailResult;
+
+    public GetAccountStatusAccuMailResponseBody()
+    {
+    }
+
+    public GetAccountStatusAccuMailResponseBody(www.jalteria.com.webservices.MuvUpdate.AccountStatus GetAccountStatusAccuMailResult)
+    {
+        this.GetAccountStatusAccuMailResult = GetAccountStatusAccuMailResult;
+    }
+}

@@ -1,4 +1,23 @@
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class GetFtpAddressRequest
+{
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFtpAddress", Namespace="http://www.jalteria.com/webservices/MuvUpdate", Order=0)]
+    public GetFtpAddressRequestBody Body;
+
+    public GetFtpAddressRequest()
+    {
+    }
+
+    public GetFtpAddressRequest(GetFtpAddressRequestBody Body)
+    {
+        this.Body = Body;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.Runtime.Serialization.DataContractAttribute()]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -1,4 +1,23 @@
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class QueryStatusRequest
+{
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="QueryStatus", Namespace="http://www.jalteria.com/webservices/MuvUpdate", Order=0)]
+    public QueryStatusRequestBody Body;
+
+    public QueryStatusRequest()
+    {
+    }
+
+    public QueryStatusRequest(QueryStatusRequestBody Body)
+    {
+        this.Body = Body;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalteria.com/webservices/MuvUpdate")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

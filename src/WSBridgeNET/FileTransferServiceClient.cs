@@ -47,9 +47,8 @@ namespace WSBridgeNET {
 
             // The base constructor already attached a ClientCredentials behavior; it is replaced
             // so only one set of credentials is present.
-            ClientCredentials oldCredentials = this.Endpoint.Behaviors.Find<ClientCredentials>();
-            this.Endpoint.Behaviors.Remove(oldCredentials);
-            this.Endpoint.Behaviors.Add(credentials);
+            this.Endpoint.EndpointBehaviors.Remove(typeof(ClientCredentials));
+            this.Endpoint.EndpointBehaviors.Add(credentials);
         }
 
         public void Dispose() {

@@ -8,8 +8,9 @@ namespace WSBridgeNET {
     using www.jalteria.com.webservices.MuvUpdate;
 
     /// <summary>
-    /// SOAP client for the address-update service at a fixed HTTPS address, set up by code rather
-    /// than by configuration.
+    /// SOAP client for the address-update service at the HTTPS address in the environment variable
+    /// MUVUPDATE_ENDPOINT, or at a fixed one when it is not set, set up by code rather than by
+    /// configuration.
     /// </summary>
     internal class MOVEServiceClient : MuvUpdateServiceSoapClient, IDisposable {
 
@@ -24,7 +25,7 @@ namespace WSBridgeNET {
             }
         }
 
-        private static EndpointAddress EndpointAddress { get { return new EndpointAddress("https://ncoa.webservices.example/services/MuvUpdateService.asmx"); } }
+        private static EndpointAddress EndpointAddress { get { return new EndpointAddress(Environment.GetEnvironmentVariable("MUVUPDATE_ENDPOINT") ?? "https://ncoa.webservices.example/services/MuvUpdateService.asmx"); } }
 
         public MOVEServiceClient() : base(Binding, EndpointAddress) {
 

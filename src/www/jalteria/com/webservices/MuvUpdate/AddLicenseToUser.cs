@@ -702,6 +702,25 @@ namespace www.jalteria.com.webservices.MuvUpdate {
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class UpdateUserRequest
+{
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateUser", Namespace="http://www.jalteria.com/webservices/MuvUpdate", Order=0)]
+    public UpdateUserRequestBody Body;
+
+    public UpdateUserRequest()
+    {
+    }
+
+    public UpdateUserRequest(UpdateUserRequestBody Body)
+    {
+        this.Body = Body;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 [System.Runtime.Serialization.DataContractAttribute(Namespace="http://www.jalteria.com/webservices/MuvUpdate")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -717,6 +736,25 @@ public class UpdateUserRequestBody
     public UpdateUserRequestBody(www.jalteria.com.webservices.MuvUpdate.UserInfo userInfo)
     {
         this.userInfo = userInfo;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+[System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+public class UpdateUserResponse
+{
+    [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateUserResponse", Namespace="http://www.jalteria.com/webservices/MuvUpdate", Order=0)]
+    public UpdateUserResponseBody Body;
+
+    public UpdateUserResponse()
+    {
+    }
+
+    public UpdateUserResponse(UpdateUserResponseBody Body)
+    {
+        this.Body = Body;
     }
 }
 
