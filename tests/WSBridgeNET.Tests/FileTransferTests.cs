@@ -36,6 +36,7 @@ namespace WSBridgeNET.Tests {
             Assert.Equal(content, File.ReadAllBytes(download));
 
             FTPFileTransferService.Delete(upload, ftpAddress, Env("FTP_USER"), Env("FTP_PASSWORD"));
+            Assert.True(File.Exists(upload));
             Assert.Throws<WebException>(() => FTPFileTransferService.Download(download, ftpAddress, Env("FTP_USER"), Env("FTP_PASSWORD")));
         }
 
