@@ -40,10 +40,11 @@ namespace WSBridgeNET.Stubs {
                     reply = Message.CreateMessage(MessageVersion.Soap11, Action + "UploadResponse");
                 } else if (action == Action + "Download") {
                     string filename = ((DownloadMessage)nameConverter.FromMessage(request)).Filename;
-                    if (!File.Exists(PathOf(filename))) {
+                    string path = PathOf(filename);
+                    if (!File.Exists(path)) {
                         throw new FaultException("No file named '" + filename + "'.");
                     }
-                    RemoteFileInfo file = new RemoteFileInfo { Filename = filename, Stream = File.OpenRead(PathOf(filename)) };
+                    RemoteFileInfo file = new RemoteFileInfo { Filename = filename, Stream = File.OpenRead(path) };
                     context.Response.RegisterForDispose(file);
                     reply = downloadConverter.ToMessage(file, MessageVersion.Soap11);
                 } else {
