@@ -53,6 +53,7 @@ namespace WSBridgeNET {
 
         public void Dispose() {
             ServicePointManager.ServerCertificateValidationCallback = null;
+            Close();
         }
     }
 }

@@ -15,8 +15,8 @@ namespace WSBridgeNET {
             using (MOVEServiceClient client = new MOVEServiceClient()) {
                 pafRecord = client.GetPafRecord(pafId);
                 // Close is called before Dispose so the channel shuts down in an orderly way; if
-                // the call throws, only Dispose runs, which clears the certificate callback but
-                // does not abort the channel.
+                // the call throws, only Dispose runs, which clears the certificate callback and
+                // closes the channel.
                 client.Close();
             }
             return pafRecord;

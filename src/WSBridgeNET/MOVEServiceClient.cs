@@ -39,6 +39,7 @@ namespace WSBridgeNET {
         public void Dispose() {
 
             ServicePointManager.ServerCertificateValidationCallback = null;
+            Close();
         }
     }
 }

@@ -47,7 +47,8 @@ namespace WSBridgeNET.Tests {
             string upload = NewListFile(content);
             string name = Path.GetFileName(upload);
 
-            using (FileTransferServiceClient client = new FileTransferServiceClient(Env("FILETRANSFER_ENDPOINT"), Env("FILETRANSFER_USER"), Env("FILETRANSFER_PASSWORD"))) {
+            FileTransferServiceClient client = new FileTransferServiceClient(Env("FILETRANSFER_ENDPOINT"), Env("FILETRANSFER_USER"), Env("FILETRANSFER_PASSWORD"));
+            using (client) {
                 using (FileStream stream = File.OpenRead(upload)) {
                     client.Upload(name, stream);
                 }
@@ -62,6 +63,7 @@ namespace WSBridgeNET.Tests {
                 client.Delete(name);
                 Assert.Throws<FaultException>(() => client.Download(ref downloaded));
             }
+            Assert.Equal(CommunicationState.Closed, client.State);
         }
 
         [Fact]

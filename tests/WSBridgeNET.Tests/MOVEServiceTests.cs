@@ -16,9 +16,11 @@ namespace WSBridgeNET.Tests {
         public void AccountStatusNamesTheRefusedKey() {
             Assert.Contains(Key, MOVEService.GetAccountStatus(Key, "TK-1", "mailer").Status);
             Assert.Contains(Key, MOVEService.GetAccountStatusAccuMail(Key, "TK-1", "mailer").Status);
-            using (MOVEServiceClient client = new MOVEServiceClient()) {
+            MOVEServiceClient client = new MOVEServiceClient();
+            using (client) {
                 Assert.Contains(Key, client.GetAccountStatusClassic(Key).Status);
             }
+            Assert.Equal(CommunicationState.Closed, client.State);
         }
 
         [Fact]
