@@ -26,21 +26,21 @@ namespace WSBridgeNET {
             ftpReq.Method = WebRequestMethods.Ftp.UploadFile;
             ftpReq.Credentials = new NetworkCredential(user, password);
 
-            Stream inputStream = ftpReq.GetRequestStream();
+            using (Stream inputStream = ftpReq.GetRequestStream())
+            using (FileStream outputStream = fileInfo.OpenRead()) {
 
-            FileStream outputStream = fileInfo.OpenRead();
-
-            int bufferSize = 2048;
-            byte[] buffer = new byte[bufferSize];
-            int bytesRead = outputStream.Read(buffer, 0, bufferSize);
-            while (bytesRead != 0) {
-                inputStream.Write(buffer, 0, bytesRead);
-                bytesRead = outputStream.Read(buffer, 0, bufferSize);
+                int bufferSize = 2048;
+                byte[] buffer = new byte[bufferSize];
+                int bytesRead = outputStream.Read(buffer, 0, bufferSize);
+                while (bytesRead != 0) {
+                    inputStream.Write(buffer, 0, bytesRead);
+                    bytesRead = outputStream.Read(buffer, 0, bufferSize);
+                }
+                // The request stream must be closed before GetResponse, or the upload is not
+                // completed; an exception while copying closes both streams on the way out.
+                outputStream.Close();
+                inputStream.Close();
             }
-            // The request stream must be closed before GetResponse, or the upload is not
-            // completed; an exception while copying leaves both streams open.
-            outputStream.Close();
-            inputStream.Close();
 
             FtpWebResponse ftpRes = ftpReq.GetResponse() as FtpWebResponse;
             ftpRes.Close();
@@ -65,24 +65,24 @@ namespace WSBridgeNET {
             ftpReq.Method = WebRequestMethods.Ftp.DownloadFile;
             ftpReq.Credentials = new NetworkCredential(user, password);
 
-            FtpWebResponse ftpRes = ftpReq.GetResponse() as FtpWebResponse;
+            using (FtpWebResponse ftpRes = ftpReq.GetResponse() as FtpWebResponse)
+            using (Stream inputStream = ftpRes.GetResponseStream())
+            using (FileStream outputStream = new FileStream(filename, FileMode.Create)) {
 
-            Stream inputStream = ftpRes.GetResponseStream();
-            FileStream outputStream = new FileStream(filename, FileMode.Create);
+                int bufferSize = 2048;
+                int bytesRead;
+                byte[] buffer = new byte[bufferSize];
 
-            int bufferSize = 2048;
-            int bytesRead;
-            byte[] buffer = new byte[bufferSize];
-
-            bytesRead = inputStream.Read(buffer, 0, bufferSize);
-            // A read of zero marks end of stream; an empty remote file yields an empty local file.
-            while (bytesRead > 0) {
-                outputStream.Write(buffer, 0, bytesRead);
                 bytesRead = inputStream.Read(buffer, 0, bufferSize);
+                // A read of zero marks end of stream; an empty remote file yields an empty local file.
+                while (bytesRead > 0) {
+                    outputStream.Write(buffer, 0, bytesRead);
+                    bytesRead = inputStream.Read(buffer, 0, bufferSize);
+                }
+                outputStream.Close();
+                inputStream.Close();
+                ftpRes.Close();
             }
-            outputStream.Close();
-            inputStream.Close();
-            ftpRes.Close();
         }
 
         /// <summary>
