@@ -7,8 +7,8 @@ namespace WSBridgeNET.Tests {
     using Xunit;
 
     /// <summary>
-    /// Jobs J8 (FTP list transfer) and J9 (streamed file transfer) against the FTP server and the
-    /// file-transfer stand-in that stubs/run.sh starts.
+    /// FTP list transfer and streamed file transfer against the FTP server and the file-transfer
+    /// stand-in that stubs/run.sh starts.
     /// </summary>
     public class FileTransferTests {
 

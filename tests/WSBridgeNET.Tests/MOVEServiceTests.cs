@@ -5,8 +5,8 @@ namespace WSBridgeNET.Tests {
     using Xunit;
 
     /// <summary>
-    /// Jobs J1-J7 through the library's own classes, against the MuvUpdate stand-in that
-    /// stubs/run.sh starts. The stand-in refuses every licence key.
+    /// Accounts, PAF records, list jobs and users through the library's own classes, against the
+    /// MuvUpdate stand-in that stubs/run.sh starts. The stand-in refuses every licence key.
     /// </summary>
     public class MOVEServiceTests {
 
